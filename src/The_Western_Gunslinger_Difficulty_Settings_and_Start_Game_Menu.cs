@@ -59,7 +59,7 @@ namespace The_Western_Gunslinger_Final_Project_Game
 
         /// <summary>
         /// Branches are tried in order, so when both weapons are checked a revolver branch always
-        /// wins. If no difficulty or no weapon is checked, no branch runs and the earlier settings
+        /// wins. If no difficulty or no weapon is checked, the warning shows and the earlier settings
         /// stay.
         /// </summary>
         private void bttnConfirmSettings_Click(object sender, EventArgs e)
@@ -118,6 +118,12 @@ namespace The_Western_Gunslinger_Final_Project_Game
                     HardDifficulty = true;
                     picboxSet.Visible = true;
                     picboxNotSet.Visible = false;
+                }
+
+                //No difficulty or no weapon is checked, so the warning below shows
+                else
+                {
+                    throw new InvalidOperationException();
                 }
             }
             catch
