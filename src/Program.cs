@@ -10,7 +10,6 @@ namespace The_Western_Gunslinger_Final_Project_Game
         {
             //Enabling visual styles for the forms
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
 
             //Opens the main menu, the first window of the game
             Application.Run(new mainScreen());
