@@ -74,6 +74,8 @@ namespace The_Western_Gunslinger_Final_Project_Game
                     // Easy, Medium, Hard order; Hard with the Winchester gives 3 + 3 = 6.
                     GlobalVariable = 1;
                     EasyDifficulty = true;
+                    //Clears the other difficulties' flags that an earlier confirm may have set
+                    MediumDifficulty = HardDifficulty = false;
                     // Both picture boxes sit at the same spot, so showing one and hiding the other
                     // swaps the indicator.
                     picboxSet.Visible = true;
@@ -84,6 +86,7 @@ namespace The_Western_Gunslinger_Final_Project_Game
                 {
                     GlobalVariable = 2;
                     MediumDifficulty = true;
+                    EasyDifficulty = HardDifficulty = false;
                     picboxSet.Visible = true;
                     picboxNotSet.Visible = false;
                 }
@@ -92,6 +95,7 @@ namespace The_Western_Gunslinger_Final_Project_Game
                 {
                     GlobalVariable = 3;
                     HardDifficulty = true;
+                    EasyDifficulty = MediumDifficulty = false;
                     picboxSet.Visible = true;
                     picboxNotSet.Visible = false;
                 }
@@ -100,6 +104,7 @@ namespace The_Western_Gunslinger_Final_Project_Game
                 {
                     GlobalVariable = 4;
                     EasyDifficulty = true;
+                    MediumDifficulty = HardDifficulty = false;
                     picboxSet.Visible = true;
                     picboxNotSet.Visible = false;
                 }
@@ -108,6 +113,7 @@ namespace The_Western_Gunslinger_Final_Project_Game
                 {
                     GlobalVariable = 5;
                     MediumDifficulty = true;
+                    EasyDifficulty = HardDifficulty = false;
                     picboxSet.Visible = true;
                     picboxNotSet.Visible = false;
                 }
@@ -116,6 +122,7 @@ namespace The_Western_Gunslinger_Final_Project_Game
                 {
                     GlobalVariable = 6;
                     HardDifficulty = true;
+                    EasyDifficulty = MediumDifficulty = false;
                     picboxSet.Visible = true;
                     picboxNotSet.Visible = false;
                 }

@@ -117,11 +117,17 @@ public class GameTests
             Assert.Equal(5, The_Western_Gunslinger_Difficulty_Settings_and_Start_Game_Menu.GlobalVariable);
             Assert.False(Find<PictureBox>(settings, "picboxSet").Visible);
 
-            Find<RadioButton>(settings, "radbttnHard").Checked = true;
+            Find<RadioButton>(settings, "radbttnEasy").Checked = true;
             Find<CheckBox>(settings, "chkboxRevolver").Checked = true;
+            Find<Button>(settings, "bttnConfirmSettings").PerformClick();
+            Find<RadioButton>(settings, "radbttnHard").Checked = true;
             Find<Button>(settings, "bttnConfirmSettings").PerformClick();
             Assert.Equal(3, The_Western_Gunslinger_Difficulty_Settings_and_Start_Game_Menu.GlobalVariable);
             Assert.True(Find<PictureBox>(settings, "picboxSet").Visible);
+
+            //Confirming Hard after Easy leaves only Hard's flag set
+            Assert.True(The_Western_Gunslinger_Difficulty_Settings_and_Start_Game_Menu.HardDifficulty);
+            Assert.False(The_Western_Gunslinger_Difficulty_Settings_and_Start_Game_Menu.EasyDifficulty);
         }
     }
 
