@@ -36,7 +36,7 @@ namespace The_Western_Gunslinger_Final_Project_Game
             this.picboxAdvancedTargetExample = new System.Windows.Forms.PictureBox();
             this.grpboxInstructions1 = new System.Windows.Forms.GroupBox();
             this.picboxSpecialTargetExample = new System.Windows.Forms.PictureBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblTextResumeControl = new System.Windows.Forms.Label();
             this.menuStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picboxBasicTargetExample)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picboxIntermediateTargetExample)).BeginInit();
@@ -212,7 +212,7 @@ namespace The_Western_Gunslinger_Final_Project_Game
             // 
             // grpboxInstructions1
             // 
-            this.grpboxInstructions1.Controls.Add(this.label1);
+            this.grpboxInstructions1.Controls.Add(this.lblTextResumeControl);
             this.grpboxInstructions1.Controls.Add(this.picboxSpecialTargetExample);
             this.grpboxInstructions1.Controls.Add(this.lblTitleGameInstructions);
             this.grpboxInstructions1.Controls.Add(this.lblVerticalLine1);
@@ -244,14 +244,14 @@ namespace The_Western_Gunslinger_Final_Project_Game
             this.picboxSpecialTargetExample.TabIndex = 15;
             this.picboxSpecialTargetExample.TabStop = false;
             // 
-            // label1
+            // lblTextResumeControl
             // 
-            this.label1.Font = new System.Drawing.Font("Segoe Print", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(206, 138);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(151, 43);
-            this.label1.TabIndex = 16;
-            this.label1.Text = "F Key - Resume Game\r\n(when game is paused)";
+            this.lblTextResumeControl.Font = new System.Drawing.Font("Segoe Print", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTextResumeControl.Location = new System.Drawing.Point(206, 138);
+            this.lblTextResumeControl.Name = "lblTextResumeControl";
+            this.lblTextResumeControl.Size = new System.Drawing.Size(151, 43);
+            this.lblTextResumeControl.TabIndex = 16;
+            this.lblTextResumeControl.Text = "F Key - Resume Game\r\n(when game is paused)";
             // 
             // The_Western_Gunslinger_Game_Instructions
             // 
@@ -296,6 +296,6 @@ namespace The_Western_Gunslinger_Final_Project_Game
         private System.Windows.Forms.PictureBox picboxAdvancedTargetExample;
         private System.Windows.Forms.GroupBox grpboxInstructions1;
         private System.Windows.Forms.PictureBox picboxSpecialTargetExample;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblTextResumeControl;
     }
 }
