@@ -5,8 +5,8 @@ namespace The_Western_Gunslinger_Final_Project_Game
 {
     public partial class The_Western_Gunslinger_Difficulty_Settings_and_Start_Game_Menu : Form
     {
-        //Setting up a GlobalVariable to be used to communicate with the playable game form regarding packing in a different starting target to better fit the settings
-        public static int GlobalVariable = 0;
+        //Setting up a settings key to be used to communicate with the playable game form regarding packing in a different starting target to better fit the settings
+        public static int SettingsKey = 0;
 
         //Setting up various public scope booleans to enable/disable certain settings
         public static bool EasyDifficulty = false;
@@ -72,7 +72,7 @@ namespace The_Western_Gunslinger_Final_Project_Game
                 {
                     // Keys run 1 to 3 for the revolver and 4 to 6 for the Winchester, each in
                     // Easy, Medium, Hard order; Hard with the Winchester gives 3 + 3 = 6.
-                    GlobalVariable = 1;
+                    SettingsKey = 1;
                     EasyDifficulty = true;
                     //Clears the other difficulties' flags that an earlier confirm may have set
                     MediumDifficulty = HardDifficulty = false;
@@ -84,7 +84,7 @@ namespace The_Western_Gunslinger_Final_Project_Game
 
                 else if (radbttnMedium.Checked && chkboxRevolver.Checked == true)
                 {
-                    GlobalVariable = 2;
+                    SettingsKey = 2;
                     MediumDifficulty = true;
                     EasyDifficulty = HardDifficulty = false;
                     picboxSet.Visible = true;
@@ -93,7 +93,7 @@ namespace The_Western_Gunslinger_Final_Project_Game
 
                 else if (radbttnHard.Checked && chkboxRevolver.Checked == true)
                 {
-                    GlobalVariable = 3;
+                    SettingsKey = 3;
                     HardDifficulty = true;
                     EasyDifficulty = MediumDifficulty = false;
                     picboxSet.Visible = true;
@@ -102,7 +102,7 @@ namespace The_Western_Gunslinger_Final_Project_Game
 
                 else if (radbttnEasy.Checked && chkboxWinchesterCarbine.Checked == true)
                 {
-                    GlobalVariable = 4;
+                    SettingsKey = 4;
                     EasyDifficulty = true;
                     MediumDifficulty = HardDifficulty = false;
                     picboxSet.Visible = true;
@@ -111,7 +111,7 @@ namespace The_Western_Gunslinger_Final_Project_Game
 
                 else if (radbttnMedium.Checked && chkboxWinchesterCarbine.Checked == true)
                 {
-                    GlobalVariable = 5;
+                    SettingsKey = 5;
                     MediumDifficulty = true;
                     EasyDifficulty = HardDifficulty = false;
                     picboxSet.Visible = true;
@@ -120,7 +120,7 @@ namespace The_Western_Gunslinger_Final_Project_Game
 
                 else if (radbttnHard.Checked && chkboxWinchesterCarbine.Checked == true)
                 {
-                    GlobalVariable = 6;
+                    SettingsKey = 6;
                     HardDifficulty = true;
                     EasyDifficulty = MediumDifficulty = false;
                     picboxSet.Visible = true;

@@ -33,7 +33,7 @@ namespace The_Western_Gunslinger_Final_Project_Game
             InitializeComponent();
 
             //Reading the key set by the settings form; 0 means nothing was confirmed and plays as the revolver on Easy
-            int key = Math.Max(The_Western_Gunslinger_Difficulty_Settings_and_Start_Game_Menu.GlobalVariable, 1);
+            int key = Math.Max(The_Western_Gunslinger_Difficulty_Settings_and_Start_Game_Menu.SettingsKey, 1);
             int difficulty = (key - 1) % 3;
 
             //Keys 4 to 6 are the winchester carbine, which holds 12 rounds; the revolver holds 6

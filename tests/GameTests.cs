@@ -26,7 +26,7 @@ public class GameTests
 
     static The_Western_Gunslinger_Playable_Game_Form NewGame(int key)
     {
-        The_Western_Gunslinger_Difficulty_Settings_and_Start_Game_Menu.GlobalVariable = key;
+        The_Western_Gunslinger_Difficulty_Settings_and_Start_Game_Menu.SettingsKey = key;
         var game = new The_Western_Gunslinger_Playable_Game_Form();
         game.Show();
         return game;
@@ -98,7 +98,7 @@ public class GameTests
         using (var closer = new Timer { Interval = 50 })
         {
             settings.Show();
-            The_Western_Gunslinger_Difficulty_Settings_and_Start_Game_Menu.GlobalVariable = 5;
+            The_Western_Gunslinger_Difficulty_Settings_and_Start_Game_Menu.SettingsKey = 5;
             bool warned = false;
 
             //Closes the message box once it shows, so that the click returns
@@ -114,7 +114,7 @@ public class GameTests
             Find<Button>(settings, "bttnConfirmSettings").PerformClick();
             closer.Stop();
             Assert.True(warned);
-            Assert.Equal(5, The_Western_Gunslinger_Difficulty_Settings_and_Start_Game_Menu.GlobalVariable);
+            Assert.Equal(5, The_Western_Gunslinger_Difficulty_Settings_and_Start_Game_Menu.SettingsKey);
             Assert.False(Find<PictureBox>(settings, "picboxSet").Visible);
 
             Find<RadioButton>(settings, "radbttnEasy").Checked = true;
@@ -122,7 +122,7 @@ public class GameTests
             Find<Button>(settings, "bttnConfirmSettings").PerformClick();
             Find<RadioButton>(settings, "radbttnHard").Checked = true;
             Find<Button>(settings, "bttnConfirmSettings").PerformClick();
-            Assert.Equal(3, The_Western_Gunslinger_Difficulty_Settings_and_Start_Game_Menu.GlobalVariable);
+            Assert.Equal(3, The_Western_Gunslinger_Difficulty_Settings_and_Start_Game_Menu.SettingsKey);
             Assert.True(Find<PictureBox>(settings, "picboxSet").Visible);
 
             //Confirming Hard after Easy leaves only Hard's flag set
